@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+namespace SMModels.Graph.Requests
+{
+    /// <summary>
+    /// Without [DataContract] on the class, the DataContractSerializer ignores these [DataMember]
+    /// attributes.
+    /// </summary>
+    public class Name
+    {
+        /// <summary>
+        /// Defaults to the single field "name" and language "ru".
+        /// </summary>
+        [DataMember(Name = "field")]
+        public HashSet<string> Field { get; set; } = new HashSet<string> { "name" };
+        [DataMember(Name = "lang")]
+        public HashSet<string> Lang { get; set; } = new HashSet<string> { "ru" };
+    }
+}
