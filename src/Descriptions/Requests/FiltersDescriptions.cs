@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Generics;
 
 namespace SMModels.Descriptions.Requests
 {

@@ -2,10 +2,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 namespace SMModels.Graph.Requests
 {
-    /// <summary>
-    /// Without [DataContract] on the class, the DataContractSerializer ignores these [DataMember]
-    /// attributes.
-    /// </summary>
+    [DataContract]
     public class Name
     {
         /// <summary>

@@ -18,9 +18,7 @@ namespace SMModels.Graph.Requests
         public string Key { get; set; }
     }
 
-    /// <summary>
-    /// Filter has no DataContract attribute, though its members carry DataMember names.
-    /// </summary>
+    [DataContract]
     public class Filter
     {
         [DataMember(Name = "lib")]

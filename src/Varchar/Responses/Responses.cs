@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using SMLite.Models;
-using Generics;
 
 namespace SMModels.Varchar.Responses
 {

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace SMLite.Models
+{
+    [DataContract]
+    public class Alert
+    {
+    }
+}
